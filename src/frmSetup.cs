@@ -1072,6 +1072,7 @@ public class frmSetup : Form
         pnlSeparators.Controls.Add(label3);
         pnlSeparators.Controls.Add(rbUseSeparatorEveryClip);
         pnlSeparators.Controls.Add(rbDontUseSeparator);
+        pnlSeparators.Enabled = false;
         pnlSeparators.Location = new Point(106, 128);
         pnlSeparators.Name = "pnlSeparators";
         pnlSeparators.Size = new Size(239, 104);

@@ -73,6 +73,19 @@ namespace ClipLogBook.Tests
         }
 
         [Theory]
+        [InlineData(AppSettings.MergeMode.nomerge, false)]
+        [InlineData(AppSettings.MergeMode.mergeall, true)]
+        [InlineData(AppSettings.MergeMode.peractivation, true)]
+        public void SeparatorsAreOfferedOnlyWhileClipsAreMerged(AppSettings.MergeMode mode, bool offered)
+        {
+            AppSettings settings = new AppSettings(Dialog.TempPath());
+            settings.MergeClipsMode = mode;
+
+            using (frmSetup form = Dialog.Open(settings))
+                Assert.Equal(offered, form.Find<Panel>("pnlSeparators").Enabled);
+        }
+
+        [Theory]
         [InlineData("chkSoundonSave", "pnlSound", "rbPlayWavOnSave", "txtWavOnSave", "btnWavOnSaveselect")]
         [InlineData("chkSoundOnStartStop", "pnlSound1", "rbPlayWavOnStartStop", "txtWavOnStartStop", "btnWavOnStarStopSelect")]
         public void SoundChoicesEnableTheirControls(string sound, string panel, string wav, string file, string browse)
