@@ -9,7 +9,7 @@ namespace ClipLogBook.Tests
         [Fact]
         public void SavedSettingsAreReadBackFromTheFile()
         {
-            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string file = Dialog.TempPath();
             AppSettings saved = new AppSettings(file);
             saved.ClipSaveFolder = "/clips";
             saved.SoundOnSave = false;
@@ -30,7 +30,7 @@ namespace ClipLogBook.Tests
         [Fact]
         public void AMissingFileKeepsTheDefaults()
         {
-            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string file = Dialog.TempPath();
 
             AppSettings settings = new AppSettings(file);
 
