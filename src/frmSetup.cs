@@ -382,12 +382,12 @@ public class frmSetup : Form
     }
 
     /// <summary>
-    /// "None" is Keys.None.ToString(), the text llClear199 writes. A cleared key or an empty box
-    /// leaves nothing to check.
+    /// "None" is Keys.None.ToString(), the text llClear199 writes; this box's upper-case casing can
+    /// turn it into "NONE", so case is ignored. A cleared key or an empty box leaves nothing to check.
     /// </summary>
     private void txt199hotkey_TextChanged(object sender, EventArgs e)
     {
-        llCheck199hotkey.Enabled = (txt199hotkey.Text != "None" && txt199hotkey.Text != "");
+        llCheck199hotkey.Enabled = (!txt199hotkey.Text.Equals("None", StringComparison.OrdinalIgnoreCase) && txt199hotkey.Text != "");
     }
 
     private void txt299hotkey_TextChanged(object sender, EventArgs e)
