@@ -171,7 +171,6 @@ public class frmSetup : Form
         _settings.OpenImageAfterSave = chkOpenImage.Checked;
         
         API.Modifiers modif = API.Modifiers.None;
-        modif = API.Modifiers.None;
         if (chk199Alt.Checked) modif |= API.Modifiers.Alt;
         if (chk199Ctrl.Checked) modif |= API.Modifiers.Ctrl;
         if (chk199Shift.Checked) modif |= API.Modifiers.Shift;
@@ -282,7 +281,6 @@ public class frmSetup : Form
     private void llCheck199hotkey_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         API.Modifiers modif = API.Modifiers.None;
-        modif = API.Modifiers.None;
         if (chk199Alt.Checked) modif |= API.Modifiers.Alt;
         if (chk199Ctrl.Checked) modif |= API.Modifiers.Ctrl;
         if (chk199Shift.Checked) modif |= API.Modifiers.Shift;
@@ -314,7 +312,6 @@ public class frmSetup : Form
     private void llCheck299hotkey_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
         API.Modifiers modif = API.Modifiers.None;
-        modif = API.Modifiers.None;
         if (chk299Alt.Checked) modif |= API.Modifiers.Alt;
         if (chk299Ctrl.Checked) modif |= API.Modifiers.Ctrl;
         if (chk299Shift.Checked) modif |= API.Modifiers.Shift;
